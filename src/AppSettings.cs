@@ -1,0 +1,47 @@
+namespace Obsalin
+{
+    public class AppSettings
+    {
+        /// <summary>
+        /// Format số điện thoại khi lưu.
+        /// </summary>
+        public string PhoneFormat { get; set; }
+
+        /// <summary>
+        /// Lọc kết quả theo đầu số điện thoại.
+        /// </summary>
+        public string FilterPhoneInitial { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+
+        public bool IsSaveOnlyHasPhone { get; set; }
+
+        public int IntervalListMin { get; set; }
+
+        public int IntervalListMax { get; set; }
+
+        public int IntervalNextPageMin { get; set; }
+
+        public int IntervalNextPageMax { get; set; }
+
+        public int IntervalDetailMin { get; set; }
+
+        public int IntervalDetailMax { get; set; }
+
+        public string FilterUrls { get; set; }
+
+        public AppSettings()
+        {
+            PhoneFormat = @"Çî¢Ñãîôãæíð¢ª©·²±«";
+            FilterPhoneInitial = @"\uE69F";
+            IsSaveOnlyHasPhone = false;
+            IntervalListMin = 3;
+            IntervalListMax = 5;
+            IntervalNextPageMin = 3;
+            IntervalNextPageMax = 5;
+            IntervalDetailMin = 3;
+            IntervalDetailMax = 5;
+            FilterUrls = "";
+        }
+    }
+}
