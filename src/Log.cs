@@ -1,0 +1,6 @@
+/* An entry of the session's log list. */
+namespace Obsalin;
+
+public class Log
+{
+}
